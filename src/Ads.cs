@@ -55,8 +55,8 @@ public class Ads : MonoBehaviour {
 	public void Intersitial()
 	{
 		if (!AdWait) {
+			AdWait = interstitial.IsLoaded ();
 			ShowInterstitial();
-			AdWait = true;
 		}
 	}
 

@@ -65,6 +65,7 @@ public class Jump : MonoBehaviour {
 			{
 				
 				jumping = false;
+				moveDirection.y = 0;
 			}
 			
 			

@@ -16,9 +16,9 @@ public class ExampleTests {
 
 	[Fact]
 	public void FallingOffTheFloorPutsThePlayerBackAtTheStart() {
-		string[] positions = Run("0 0\n" + string.Concat(Enumerable.Repeat("1 0\n", 10)));
-		Assert.Equal("(54.0, -64.0, 0.0)", positions[9]);
-		Assert.Equal("(1.0, 101.6, 0.0)", positions[10]);
+		string[] positions = Run("0 0\n" + string.Concat(Enumerable.Repeat("1 0\n", 14)));
+		Assert.Equal("(54.0, -2.4, 0.0)", positions[9]);
+		Assert.Equal("(1.2, 100.8, 0.0)", positions[14]);
 	}
 
 	[Fact]
