@@ -37,13 +37,11 @@ public class Jump : MonoBehaviour {
 			// A tenth of the reversed fall speed: falling at -50 gives an upward 5 after the
 			// reset.
 			moveDirection.y = controller.velocity.y * -1.0f * 0.1f;
-			Vector3 myposition = new Vector3(0, 100, 0);
-			transform.position = myposition;
+			transform.position = new Vector3(0, 100, 0);
 		}
 		if (transform.position.y > 190) {
 			
-			Vector3 myposition = new Vector3(0, 100, 0);
-			transform.position = myposition;
+			transform.position = new Vector3(0, 100, 0);
 		}
 		
 		// After either reset the height is 100, so movement still runs this frame.
